@@ -98,14 +98,13 @@ namespace DorbeDex
         }
 
         /// <summary>
-        /// The parameter named Path hides System.IO.Path inside this method, which is why the calls
-        /// below spell out System.IO.Path.Combine. An unrecognised value matches no branch and does
-        /// nothing.
+        /// Makes the shortcut for one site: one of the six SCO choices or "SupportPortal". An
+        /// unrecognised value matches no branch and does nothing.
         /// </summary>
-        private static void Shortcut(string Path)
+        private static void Shortcut(string site)
         {
             // SCO1
-            if (Path == "1prod")
+            if (site == "1prod")
             {
                 try
                 {
@@ -174,7 +173,7 @@ shortcut.Save();
             }
 
 
-                if (Path == "1CIT")
+                if (site == "1CIT")
             {
                 try
                 {
@@ -225,7 +224,7 @@ shortcut.Save();
             }
 
             // SCO2
-            if (Path == "2prod")
+            if (site == "2prod")
             {
                 try
                 {
@@ -276,7 +275,7 @@ shortcut.Save();
             }
 
 
-            if (Path == "2CIT")
+            if (site == "2CIT")
             {
                 try
                 {
@@ -327,7 +326,7 @@ shortcut.Save();
             }
 
             // SCO3
-            if (Path == "3prod")
+            if (site == "3prod")
             {
                 try
                 {
@@ -379,7 +378,7 @@ shortcut.Save();
             }
 
 
-            if (Path == "3CIT")
+            if (site == "3CIT")
             {
                 try
                 {
@@ -432,7 +431,7 @@ shortcut.Save();
 
 
             // Support Portal
-            if (Path == "SupportPortal")
+            if (site == "SupportPortal")
             {
                 try
                 {
